@@ -19,6 +19,7 @@ namespace DingTalkRevokeMsgPatcher.Plugin.About
         public AboutForm()
         {
             InitializeComponent();
+            InitializeControl();
 
             this.Load += new EventHandler(AboutForm_Load);
             this.Shown += new EventHandler(AboutForm_Shown);
@@ -31,6 +32,8 @@ namespace DingTalkRevokeMsgPatcher.Plugin.About
 
         private void InitializeControl()
         {
+            lbl_Version.Text = GetType().Assembly.GetName().Version.ToString();
+            lbl_Description.Text = GetType().GetCustomAttribute<PluginAttribute>().Description;
         }
 
         private void BindData()
