@@ -15,10 +15,9 @@ namespace DingTalkRevokeMsgPatcher.Plugin.About.Properties
         {
             get
             {
-                if ( global::System.Object.Equals(Resources.resourceMan, (global::System.Object)null) )
+                if (Resources.resourceMan == null)
                 {
-                    var n = new global::System.Resources.ResourceManager(typeof(Resources).FullName, typeof(Resources).Assembly);
-                    Resources.resourceMan = n;
+                    Resources.resourceMan = new global::System.Resources.ResourceManager(typeof(Resources).FullName, typeof(Resources).Assembly);
                 }
                 return Resources.resourceMan;
             }
