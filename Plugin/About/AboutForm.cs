@@ -110,12 +110,12 @@ namespace DingTalkRevokeMsgPatcher.Plugin.About
                 {
                     Assembly assembly = keyValuePair.Key;
                     PluginAttribute pluginAttribute = keyValuePair.Value;
-                    string str = "已安装：" + pluginAttribute.Name + "，父级：" + pluginAttribute.Parent + "，描述：" + pluginAttribute.Description + "，文件路径：" + assembly.Location + "." + Environment.NewLine;
+                    string info = "已安装：" + pluginAttribute.Name + "，父级：" + pluginAttribute.Parent + "，描述：" + pluginAttribute.Description + "，文件路径：" + assembly.Location + "." + Environment.NewLine;
 
                     // These info rows are anonymous objects, so OfType filters skip them.
                     listBox_Plugins.Items.Add(new
                     {
-                        Info = str
+                        Info = info
                     });
                 }
 
